@@ -16,7 +16,6 @@ namespace BRITETO.Printer
     {
         private string address;
         private TcpClient client;
-        private NetworkStream stream;
 
         public BasePrinter(string modelName, string address)
         {
@@ -45,12 +44,10 @@ namespace BRITETO.Printer
                 throw;
             }
             client = c;
-            stream = c.GetStream();
         }
 
         public void ClosePort()
         {
-            stream.Close();
             client.Close();
             client = null;
         }
@@ -63,7 +60,7 @@ namespace BRITETO.Printer
             }
             try
             {
-                stream.Write(data, 0, length);
+                client.GetStream().Write(data, 0, length);
                 return true;
             }
             catch (IOException)
@@ -80,6 +77,7 @@ namespace BRITETO.Printer
         {
             try
             {
+                NetworkStream stream = client.GetStream();
                 stream.ReadTimeout = timeout;
                 return stream.Read(buffer, 0, length);
             }
