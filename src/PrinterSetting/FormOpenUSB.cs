@@ -94,9 +94,8 @@ namespace BRITETO.PrinterSetting
                 {
                     printer.OpenPort();
                 }
-                // The message follows WriteData's boolean result. There is no catch, so an
-                // exception from OpenPort or WriteData leaves the handler after the finally block
-                // runs.
+                // The message follows WriteData's boolean result; an exception from OpenPort or
+                // WriteData shows the failure message too.
                 if (printer.WriteData(orders, orders.Length))
                 {
                     MessageBox.Show(BRITETO.Printer.PrinterConfigure.ResourceMine.SavingSettingOK);
@@ -106,6 +105,10 @@ namespace BRITETO.PrinterSetting
                     MessageBox.Show(BRITETO.Printer.PrinterConfigure.ResourceMine.SettingsFailure);
 
                 }
+            }
+            catch (Exception)
+            {
+                MessageBox.Show(BRITETO.Printer.PrinterConfigure.ResourceMine.SettingsFailure);
             }
             finally
             {

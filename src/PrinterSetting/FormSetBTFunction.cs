@@ -75,7 +75,10 @@ namespace BRITETO.PrinterSetting
                     {
                         orders[2] = 0x4D;
                         orders[3] = 0x01;
-                        printer.WriteData(orders, orders.Length);
+                        if (!printer.WriteData(orders, orders.Length))
+                        {
+                            throw new Exception(BRITETO.Printer.PrinterConfigure.ResourceMine.SettingsFailure);
+                        }
                     }
                     MessageBox.Show(BRITETO.Printer.PrinterConfigure.ResourceMine.SavingSettingOK);
                 }
@@ -89,7 +92,10 @@ namespace BRITETO.PrinterSetting
                     {
                         orders[2] = 0x4D;
                         orders[3] = 0x00;
-                        printer.WriteData(orders, orders.Length);
+                        if (!printer.WriteData(orders, orders.Length))
+                        {
+                            throw new Exception(BRITETO.Printer.PrinterConfigure.ResourceMine.SettingsFailure);
+                        }
                     }
                     MessageBox.Show(BRITETO.Printer.PrinterConfigure.ResourceMine.SavingSettingOK);
                 }
@@ -103,7 +109,10 @@ namespace BRITETO.PrinterSetting
                     {
                         orders[2] = 0x52;
                         orders[3] = 0x01;
-                        printer.WriteData(orders, orders.Length);
+                        if (!printer.WriteData(orders, orders.Length))
+                        {
+                            throw new Exception(BRITETO.Printer.PrinterConfigure.ResourceMine.SettingsFailure);
+                        }
                     }
                     MessageBox.Show(BRITETO.Printer.PrinterConfigure.ResourceMine.SavingSettingOK);
                 }
@@ -117,7 +126,10 @@ namespace BRITETO.PrinterSetting
                     {
                         orders[2] = 0x52;
                         orders[3] = 0x00;
-                        printer.WriteData(orders, orders.Length);
+                        if (!printer.WriteData(orders, orders.Length))
+                        {
+                            throw new Exception(BRITETO.Printer.PrinterConfigure.ResourceMine.SettingsFailure);
+                        }
                     }
                     MessageBox.Show(BRITETO.Printer.PrinterConfigure.ResourceMine.SavingSettingOK);
                 }
@@ -152,7 +164,10 @@ namespace BRITETO.PrinterSetting
                         // Unlisted models get a separate three-byte command here in place of the
                         // four-byte template.
                         orders = new Byte[]{0x1B, 0x1B, 0x0A};
-                        printer.WriteData(orders, orders.Length);
+                        if (!printer.WriteData(orders, orders.Length))
+                        {
+                            throw new Exception(BRITETO.Printer.PrinterConfigure.ResourceMine.SettingsFailure);
+                        }
                     }
                     MessageBox.Show(BRITETO.Printer.PrinterConfigure.ResourceMine.sendCodeSuccess);
                 }

@@ -117,10 +117,16 @@ namespace BRITETO.PrinterSetting
                     orders[2] = 1;
                     orders[5] = 1;
                 }
-                printer.WriteData(orders, orders.Length);
-                // The success message appears as soon as WriteData returns without throwing; an
-                // exception from OpenPort or WriteData shows the failure message instead.
-                MessageBox.Show(BRITETO.Printer.PrinterConfigure.ResourceMine.SettingsSuccess);
+                // The message follows WriteData's boolean result; an exception from OpenPort or
+                // WriteData shows the failure message too.
+                if (printer.WriteData(orders, orders.Length))
+                {
+                    MessageBox.Show(BRITETO.Printer.PrinterConfigure.ResourceMine.SettingsSuccess);
+                }
+                else
+                {
+                    MessageBox.Show(BRITETO.Printer.PrinterConfigure.ResourceMine.SettingsFailure);
+                }
             }
             catch (Exception ex)
             {

@@ -1,5 +1,8 @@
 using System;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
 using System.Windows.Forms;
 using BRITETO.Printer;
 using Xunit;
@@ -93,7 +96,7 @@ namespace BRITETO.PrinterSetting.Tests
         }
 
         [Fact]
-        public void NoPrinter_DirectionShowsTheFailureText_BluetoothShowsTheExceptionMessage()
+        public void NoPrinter_DirectionAndUsbShowTheFailureText_BluetoothShowsTheExceptionMessage()
         {
             string address;
             using (Listener gone = new Listener())
@@ -106,6 +109,9 @@ namespace BRITETO.PrinterSetting.Tests
                 {
                     Assert.Equal(new[] { "设置失败" }, Ui.Click(form, "btnRotate0"));
                 }
+                FormOpenUSB usb = Ui.Show(new FormOpenUSB(new BasePrinter("K144HS0", address)));
+                Assert.Equal(new[] { "设置失败" }, Ui.Click(usb, "btnCheck"));
+                Assert.False(usb.Visible);
                 using (FormSetBTFunction form = Ui.Show(new FormSetBTFunction(new BasePrinter("TP809", address))))
                 {
                     string shown = Ui.Click(form, "button2").Single();
@@ -113,6 +119,42 @@ namespace BRITETO.PrinterSetting.Tests
                     Assert.Equal(refused.Message, shown);
                 }
             });
+        }
+    }
+
+    public class FailedWriteTests
+    {
+        [Fact]
+        public void APrinterThatResetTheConnection_DirectionAndRawBluetoothShowTheFailure()
+        {
+            TcpListener resetting = new TcpListener(IPAddress.Loopback, 0);
+            resetting.Start();
+            Func<string, BasePrinter> resetPrinter = model =>
+            {
+                BasePrinter printer = new BasePrinter(model, "127.0.0.1:" + ((IPEndPoint)resetting.LocalEndpoint).Port);
+                printer.OpenPort();
+                using (TcpClient peer = resetting.AcceptTcpClient())
+                {
+                    peer.LingerState = new LingerOption(true, 0);
+                }
+                Thread.Sleep(200);
+                return printer;
+            };
+            Ui.Run(() =>
+            {
+                using (FormSetPrintDirection form = Ui.Show(new FormSetPrintDirection(resetPrinter("TP85"))))
+                {
+                    Assert.Equal(new[] { "设置失败" }, Ui.Click(form, "btnRotate90"));
+                }
+                foreach (string button in new[] { "button2", "btnIntoUpdate" })
+                {
+                    using (FormSetBTFunction form = Ui.Show(new FormSetBTFunction(resetPrinter("HM-A300"))))
+                    {
+                        Assert.Equal(new[] { "设置失败" }, Ui.Click(form, button));
+                    }
+                }
+            });
+            resetting.Stop();
         }
     }
 
