@@ -24,10 +24,10 @@ namespace BRITETO.PrinterSetting
         /// </summary>
         private BRITETO.Printer.PrinterGDS pg;
         private System.ComponentModel.IContainer components;
-        private System.Windows.Forms.Button button2;
-        private System.Windows.Forms.Button button1;
-        private System.Windows.Forms.Button button3;
-        private System.Windows.Forms.Button button4;
+        private System.Windows.Forms.Button btnMultiConnEnable;
+        private System.Windows.Forms.Button btnMultiConnDisable;
+        private System.Windows.Forms.Button btnMiniProgramEnable;
+        private System.Windows.Forms.Button btnMiniProgramDisable;
         private System.Windows.Forms.Button btnGetVer;
         private System.Windows.Forms.Button btnRestorePara;
         private System.Windows.Forms.Button btnIntoUpdate;
@@ -55,14 +55,14 @@ namespace BRITETO.PrinterSetting
                     printer.OpenPort();
                 }
 
-                // Shared four-byte template. Index 2 chooses the setting (0x4D for
-                // button2/button1, 0x52 for button3/button4), and index 3 holds 1 to enable or 0
-                // to disable, so button4 sends 12 42 52 00.
+                // Shared four-byte template. Index 2 chooses the setting (0x4D for the
+                // btnMultiConn buttons, 0x52 for the btnMiniProgram buttons), and index 3 holds 1
+                // to enable or 0 to disable, so btnMiniProgramDisable sends 12 42 52 00.
                 Byte[] orders = 
                 {
                     0x12, 0x42, 0x4D, 0x00
                 };
-                if (sender == button2)
+                if (sender == btnMultiConnEnable)
                 {
                     // Wrapping the model name in commas makes it match only a whole
                     // comma-delimited entry, so a name that is a prefix of a longer listed name
@@ -82,7 +82,7 @@ namespace BRITETO.PrinterSetting
                     }
                     MessageBox.Show(BRITETO.Printer.PrinterConfigure.ResourceMine.SavingSettingOK);
                 }
-                else if (sender == button1)
+                else if (sender == btnMultiConnDisable)
                 {
                     if (GlobalConst.IsbtnSetBTFunctionUseGDS.Contains("," + printer.ModelName + ","))
                     {
@@ -99,7 +99,7 @@ namespace BRITETO.PrinterSetting
                     }
                     MessageBox.Show(BRITETO.Printer.PrinterConfigure.ResourceMine.SavingSettingOK);
                 }
-                else if (sender == button3)
+                else if (sender == btnMiniProgramEnable)
                 {
                     if (GlobalConst.IsbtnSetBTFunctionUseGDS.Contains("," + printer.ModelName + ","))
                     {
@@ -116,7 +116,7 @@ namespace BRITETO.PrinterSetting
                     }
                     MessageBox.Show(BRITETO.Printer.PrinterConfigure.ResourceMine.SavingSettingOK);
                 }
-                else if (sender == button4)
+                else if (sender == btnMiniProgramDisable)
                 {
                     if (GlobalConst.IsbtnSetBTFunctionUseGDS.Contains("," + printer.ModelName + ","))
                     {
@@ -237,10 +237,10 @@ namespace BRITETO.PrinterSetting
 
         private void InitializeComponent()
         {
-            this.button2 = new System.Windows.Forms.Button();
-            this.button1 = new System.Windows.Forms.Button();
-            this.button3 = new System.Windows.Forms.Button();
-            this.button4 = new System.Windows.Forms.Button();
+            this.btnMultiConnEnable = new System.Windows.Forms.Button();
+            this.btnMultiConnDisable = new System.Windows.Forms.Button();
+            this.btnMiniProgramEnable = new System.Windows.Forms.Button();
+            this.btnMiniProgramDisable = new System.Windows.Forms.Button();
             this.btnGetVer = new System.Windows.Forms.Button();
             this.btnRestorePara = new System.Windows.Forms.Button();
             this.btnIntoUpdate = new System.Windows.Forms.Button();
@@ -251,49 +251,49 @@ namespace BRITETO.PrinterSetting
             this.groupBox1.SuspendLayout();
             this.SuspendLayout();
             // 
-            // button2
+            // btnMultiConnEnable
             // 
-            this.button2.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.button2.Location = new System.Drawing.Point(14, 12);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(171, 30);
-            this.button2.TabIndex = 144;
-            this.button2.Text = "支持多链接功能";
-            this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.Do);
+            this.btnMultiConnEnable.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.btnMultiConnEnable.Location = new System.Drawing.Point(14, 12);
+            this.btnMultiConnEnable.Name = "btnMultiConnEnable";
+            this.btnMultiConnEnable.Size = new System.Drawing.Size(171, 30);
+            this.btnMultiConnEnable.TabIndex = 144;
+            this.btnMultiConnEnable.Text = "支持多链接功能";
+            this.btnMultiConnEnable.UseVisualStyleBackColor = true;
+            this.btnMultiConnEnable.Click += new System.EventHandler(this.Do);
             // 
-            // button1
+            // btnMultiConnDisable
             // 
-            this.button1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.button1.Location = new System.Drawing.Point(14, 48);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(172, 30);
-            this.button1.TabIndex = 143;
-            this.button1.Text = "不支持多链接功能";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.Do);
+            this.btnMultiConnDisable.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.btnMultiConnDisable.Location = new System.Drawing.Point(14, 48);
+            this.btnMultiConnDisable.Name = "btnMultiConnDisable";
+            this.btnMultiConnDisable.Size = new System.Drawing.Size(172, 30);
+            this.btnMultiConnDisable.TabIndex = 143;
+            this.btnMultiConnDisable.Text = "不支持多链接功能";
+            this.btnMultiConnDisable.UseVisualStyleBackColor = true;
+            this.btnMultiConnDisable.Click += new System.EventHandler(this.Do);
             // 
-            // button3
+            // btnMiniProgramEnable
             // 
-            this.button3.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.button3.Location = new System.Drawing.Point(14, 93);
-            this.button3.Name = "button3";
-            this.button3.Size = new System.Drawing.Size(171, 30);
-            this.button3.TabIndex = 146;
-            this.button3.Text = "支持小程序功能";
-            this.button3.UseVisualStyleBackColor = true;
-            this.button3.Click += new System.EventHandler(this.Do);
+            this.btnMiniProgramEnable.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.btnMiniProgramEnable.Location = new System.Drawing.Point(14, 93);
+            this.btnMiniProgramEnable.Name = "btnMiniProgramEnable";
+            this.btnMiniProgramEnable.Size = new System.Drawing.Size(171, 30);
+            this.btnMiniProgramEnable.TabIndex = 146;
+            this.btnMiniProgramEnable.Text = "支持小程序功能";
+            this.btnMiniProgramEnable.UseVisualStyleBackColor = true;
+            this.btnMiniProgramEnable.Click += new System.EventHandler(this.Do);
             // 
-            // button4
+            // btnMiniProgramDisable
             // 
-            this.button4.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.button4.Location = new System.Drawing.Point(14, 129);
-            this.button4.Name = "button4";
-            this.button4.Size = new System.Drawing.Size(172, 30);
-            this.button4.TabIndex = 145;
-            this.button4.Text = "不支持小程序功能";
-            this.button4.UseVisualStyleBackColor = true;
-            this.button4.Click += new System.EventHandler(this.Do);
+            this.btnMiniProgramDisable.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.btnMiniProgramDisable.Location = new System.Drawing.Point(14, 129);
+            this.btnMiniProgramDisable.Name = "btnMiniProgramDisable";
+            this.btnMiniProgramDisable.Size = new System.Drawing.Size(172, 30);
+            this.btnMiniProgramDisable.TabIndex = 145;
+            this.btnMiniProgramDisable.Text = "不支持小程序功能";
+            this.btnMiniProgramDisable.UseVisualStyleBackColor = true;
+            this.btnMiniProgramDisable.Click += new System.EventHandler(this.Do);
             // 
             // btnGetVer
             // 
@@ -379,10 +379,10 @@ namespace BRITETO.PrinterSetting
             this.Controls.Add(this.btnIntoUpdate);
             this.Controls.Add(this.btnGetVer);
             this.Controls.Add(this.btnRestorePara);
-            this.Controls.Add(this.button3);
-            this.Controls.Add(this.button4);
-            this.Controls.Add(this.button2);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.btnMiniProgramEnable);
+            this.Controls.Add(this.btnMiniProgramDisable);
+            this.Controls.Add(this.btnMultiConnEnable);
+            this.Controls.Add(this.btnMultiConnDisable);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
             this.MinimizeBox = false;

@@ -114,7 +114,7 @@ namespace BRITETO.PrinterSetting.Tests
                 Assert.False(usb.Visible);
                 using (FormSetBTFunction form = Ui.Show(new FormSetBTFunction(new BasePrinter("TP809", address))))
                 {
-                    string shown = Ui.Click(form, "button2").Single();
+                    string shown = Ui.Click(form, "btnMultiConnEnable").Single();
                     Exception refused = Assert.ThrowsAny<Exception>(() => new BasePrinter("TP809", address).OpenPort());
                     Assert.Equal(refused.Message, shown);
                 }
@@ -146,7 +146,7 @@ namespace BRITETO.PrinterSetting.Tests
                 {
                     Assert.Equal(new[] { "设置失败" }, Ui.Click(form, "btnRotate90"));
                 }
-                foreach (string button in new[] { "button2", "btnIntoUpdate" })
+                foreach (string button in new[] { "btnMultiConnEnable", "btnIntoUpdate" })
                 {
                     using (FormSetBTFunction form = Ui.Show(new FormSetBTFunction(resetPrinter("HM-A300"))))
                     {
@@ -169,7 +169,7 @@ namespace BRITETO.PrinterSetting.Tests
                 {
                     using (FormSetBTFunction form = Ui.Show(new FormSetBTFunction(new BasePrinter("TP809", listener.Address))))
                     {
-                        Assert.Equal(new[] { "保存设置成功" }, Ui.Click(form, "button2"));
+                        Assert.Equal(new[] { "保存设置成功" }, Ui.Click(form, "btnMultiConnEnable"));
                         Assert.Equal(new[] { "蓝牙程序版本号:V2.3" }, Ui.Click(form, "btnGetVer"));
                     }
                 });
@@ -189,7 +189,7 @@ namespace BRITETO.PrinterSetting.Tests
                         Assert.False(Ui.Find<Button>(form, "btnGetVer").Visible);
                         Assert.False(Ui.Find<Button>(form, "btnRestorePara").Visible);
                         Assert.False(Ui.Find<GroupBox>(form, "groupBox1").Visible);
-                        Assert.Equal(new[] { "保存设置成功" }, Ui.Click(form, "button2"));
+                        Assert.Equal(new[] { "保存设置成功" }, Ui.Click(form, "btnMultiConnEnable"));
                     }
                 });
                 Assert.Equal("12 42 4D 01", listener.Hex("12 42 4D 01"));
@@ -207,11 +207,11 @@ namespace BRITETO.PrinterSetting.Tests
                     using (FormSetBTFunction form = Ui.Show(new FormSetBTFunction(printer)))
                     {
                         printer.OpenPort();
-                        Ui.Click(form, "button2");
-                        Ui.Click(form, "button1");
+                        Ui.Click(form, "btnMultiConnEnable");
+                        Ui.Click(form, "btnMultiConnDisable");
                         Assert.True(printer.IsPortOpen);
                         printer.ClosePort();
-                        Ui.Click(form, "button3");
+                        Ui.Click(form, "btnMiniProgramEnable");
                         Assert.False(printer.IsPortOpen);
                     }
                 });
