@@ -85,9 +85,9 @@ namespace BRITETO.PrinterSetting
             // Any sender other than btnCheck, which here means btnClose, yields 0, so the command
             // is either 1D 28 55 01 or 1D 28 55 00.
             orders[3] = (sender == btnCheck ? (Byte)1 : (Byte)0);
-            // b_o keeps the earlier port state, so the finally block closes only a port this click
-            // opened.
-            bool b_o = printer.IsPortOpen;
+            // wasOpen keeps the earlier port state, so the finally block closes only a port this
+            // click opened.
+            bool wasOpen = printer.IsPortOpen;
             try
             {
                 if (!printer.IsPortOpen)
@@ -112,7 +112,7 @@ namespace BRITETO.PrinterSetting
             }
             finally
             {
-                if (!b_o && printer.IsPortOpen)
+                if (!wasOpen && printer.IsPortOpen)
                 {
                     printer.ClosePort();
                 }

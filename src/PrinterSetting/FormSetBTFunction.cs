@@ -45,12 +45,12 @@ namespace BRITETO.PrinterSetting
 
         private void Do(object sender, EventArgs e)
         {
-            // opened captures the port state before the click, so finally closes only a port this
-            // call opened; a port the caller left open stays open.
-            bool opened = printer.IsPortOpen;
+            // wasOpen captures the port state before the click, so finally closes only a port
+            // this call opened; a port the caller left open stays open.
+            bool wasOpen = printer.IsPortOpen;
             try
             {
-                if (!opened)
+                if (!wasOpen)
                 {
                     printer.OpenPort();
                 }
@@ -190,7 +190,7 @@ namespace BRITETO.PrinterSetting
             }
             finally
             {
-                if (!opened && printer.IsPortOpen)
+                if (!wasOpen && printer.IsPortOpen)
                 {
                     printer.ClosePort();
                 }

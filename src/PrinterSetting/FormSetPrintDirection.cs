@@ -87,9 +87,9 @@ namespace BRITETO.PrinterSetting
         }
         private void Set(Object sender, EventArgs e)
         {
-            // b_o records whether the port was open before the click, so the finally block closes
-            // the port only if this handler opened it.
-            bool b_o = printer.IsPortOpen;
+            // wasOpen records whether the port was open before the click, so the finally block
+            // closes the port only if this handler opened it.
+            bool wasOpen = printer.IsPortOpen;
             try
             {
                 if (!printer.IsPortOpen)
@@ -134,7 +134,7 @@ namespace BRITETO.PrinterSetting
             }
             finally
             {
-                if (!b_o && printer.IsPortOpen)
+                if (!wasOpen && printer.IsPortOpen)
                 {
                     printer.ClosePort();
                 }
