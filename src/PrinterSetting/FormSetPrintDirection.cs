@@ -128,7 +128,7 @@ namespace BRITETO.PrinterSetting
                     MessageBox.Show(BRITETO.Printer.PrinterConfigure.ResourceMine.SettingsFailure);
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 MessageBox.Show(BRITETO.Printer.PrinterConfigure.ResourceMine.SettingsFailure);
             }
