@@ -75,10 +75,7 @@ namespace BRITETO.PrinterSetting
                     {
                         orders[2] = 0x4D;
                         orders[3] = 0x01;
-                        if (!printer.WriteData(orders, orders.Length))
-                        {
-                            throw new Exception(BRITETO.Printer.PrinterConfigure.ResourceMine.SettingsFailure);
-                        }
+                        WriteOrders(orders);
                     }
                     MessageBox.Show(BRITETO.Printer.PrinterConfigure.ResourceMine.SavingSettingOK);
                 }
@@ -92,10 +89,7 @@ namespace BRITETO.PrinterSetting
                     {
                         orders[2] = 0x4D;
                         orders[3] = 0x00;
-                        if (!printer.WriteData(orders, orders.Length))
-                        {
-                            throw new Exception(BRITETO.Printer.PrinterConfigure.ResourceMine.SettingsFailure);
-                        }
+                        WriteOrders(orders);
                     }
                     MessageBox.Show(BRITETO.Printer.PrinterConfigure.ResourceMine.SavingSettingOK);
                 }
@@ -109,10 +103,7 @@ namespace BRITETO.PrinterSetting
                     {
                         orders[2] = 0x52;
                         orders[3] = 0x01;
-                        if (!printer.WriteData(orders, orders.Length))
-                        {
-                            throw new Exception(BRITETO.Printer.PrinterConfigure.ResourceMine.SettingsFailure);
-                        }
+                        WriteOrders(orders);
                     }
                     MessageBox.Show(BRITETO.Printer.PrinterConfigure.ResourceMine.SavingSettingOK);
                 }
@@ -126,10 +117,7 @@ namespace BRITETO.PrinterSetting
                     {
                         orders[2] = 0x52;
                         orders[3] = 0x00;
-                        if (!printer.WriteData(orders, orders.Length))
-                        {
-                            throw new Exception(BRITETO.Printer.PrinterConfigure.ResourceMine.SettingsFailure);
-                        }
+                        WriteOrders(orders);
                     }
                     MessageBox.Show(BRITETO.Printer.PrinterConfigure.ResourceMine.SavingSettingOK);
                 }
@@ -164,10 +152,7 @@ namespace BRITETO.PrinterSetting
                         // Unlisted models get a separate three-byte command here in place of the
                         // four-byte template.
                         orders = new Byte[]{0x1B, 0x1B, 0x0A};
-                        if (!printer.WriteData(orders, orders.Length))
-                        {
-                            throw new Exception(BRITETO.Printer.PrinterConfigure.ResourceMine.SettingsFailure);
-                        }
+                        WriteOrders(orders);
                     }
                     MessageBox.Show(BRITETO.Printer.PrinterConfigure.ResourceMine.sendCodeSuccess);
                 }
@@ -194,6 +179,17 @@ namespace BRITETO.PrinterSetting
                 {
                     printer.ClosePort();
                 }
+            }
+        }
+
+        /// <summary>
+        /// Writes a raw command; a failed write throws SettingsFailure into Do's catch.
+        /// </summary>
+        private void WriteOrders(Byte[] orders)
+        {
+            if (!printer.WriteData(orders, orders.Length))
+            {
+                throw new Exception(BRITETO.Printer.PrinterConfigure.ResourceMine.SettingsFailure);
             }
         }
 
